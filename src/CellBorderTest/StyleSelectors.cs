@@ -1,0 +1,26 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using Telerik.Windows.Controls;
+
+namespace CellBorderTest
+{
+    public class MyStyleSelector : StyleSelector
+    {
+        public override Style SelectStyle(object item, DependencyObject container)
+        {
+            var pr = (GridItem)item;
+
+            if (pr.Index % 3 == 0)
+            {
+                return LeagueStyle;
+            }
+            else
+                return null;
+        }
+
+        public Style LeagueStyle { get; set; }
+    }
+}
