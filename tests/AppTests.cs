@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using System.Windows.Controls;
+using CellBorderTest;
+using Telerik.Windows.Controls;
+using Telerik.Windows.Controls.GridView;
+using Xunit;
+
+public class AppTests
+{
+    private static RadGridView StartGrid(App app)
+    {
+        app.Start();
+        return (RadGridView)((Grid)((UserControl)app.RootVisual).Content).Children[0];
+    }
+
+    [Fact]
+    public void StartDrawsFiftyRowsOfTenCells()
+    {
+        List<List<GridViewCell>> rows = StartGrid(new App()).Rows();
+
+        Assert.Equal(50, rows.Count);
+        Assert.All(rows, row => Assert.Equal(10, row.Count));
+        Assert.Equal("Row1, Column1", ((TextBlock)rows[0][0].Content).Text);
+        Assert.Equal("Row50, Column10", ((TextBlock)rows[49][9].Content).Text);
+    }
+}
