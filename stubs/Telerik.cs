@@ -53,6 +53,8 @@ namespace Telerik.Windows.Controls.GridView
         public GridViewCell(GridViewBoundColumnBase column, object dataItem)
         {
             Content = column.CreateCellElement(this, dataItem);
+            if (column.CellStyleSelector != null)
+                Style = column.CellStyleSelector.SelectStyle(dataItem, this);
         }
 
         public FrameworkElement Content { get; set; }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Windows;
 using System.Windows.Controls;
 using CellBorderTest;
 using Telerik.Windows.Controls;
@@ -22,5 +23,20 @@ public class AppTests
         Assert.All(rows, row => Assert.Equal(10, row.Count));
         Assert.Equal("Row1, Column1", ((TextBlock)rows[0][0].Content).Text);
         Assert.Equal("Row50, Column10", ((TextBlock)rows[49][9].Content).Text);
+    }
+
+    [Fact]
+    public void EveryThirdRowHasTheLeagueStyle()
+    {
+        App app = new App();
+        RadGridView grid = StartGrid(app);
+        Style style = new Style();
+        ((MyStyleSelector)app.RootVisual.Resources["styleSelector"]).LeagueStyle = style;
+
+        List<List<GridViewCell>> rows = grid.Rows();
+
+        Assert.All(rows[0], cell => Assert.Same(style, cell.Style));
+        Assert.All(rows[3], cell => Assert.Same(style, cell.Style));
+        Assert.All(rows[1], cell => Assert.Null(cell.Style));
     }
 }
