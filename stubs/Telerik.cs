@@ -50,13 +50,23 @@ namespace Telerik.Windows.Controls.GridView
 {
     public class GridViewCell : FrameworkElement
     {
+        private GridViewBoundColumnBase _column;
+        private object _dataItem;
+
         public GridViewCell(GridViewBoundColumnBase column, object dataItem)
         {
+            this._column = column;
+            this._dataItem = dataItem;
             Content = column.CreateCellElement(this, dataItem);
             if (column.CellStyleSelector != null)
                 Style = column.CellStyleSelector.SelectStyle(dataItem, this);
         }
 
         public FrameworkElement Content { get; set; }
+
+        public void BeginEdit()
+        {
+            Content = this._column.CreateCellEditElement(this, this._dataItem);
+        }
     }
 }

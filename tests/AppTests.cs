@@ -39,4 +39,17 @@ public class AppTests
         Assert.All(rows[3], cell => Assert.Same(style, cell.Style));
         Assert.All(rows[1], cell => Assert.Null(cell.Style));
     }
+
+    [Fact]
+    public void EditShowsTheCellsTextInATextBox()
+    {
+        GridViewCell cell = StartGrid(new App()).Rows()[1][2];
+        cell.BeginEdit();
+        Assert.Equal("Row2, Column3", ((TextBox)cell.Content).Text);
+
+        CustomColumn column = new CustomColumn();
+        GridItem item = GridItem.GetItems()[0];
+        Assert.Null(((TextBlock)column.CreateCellElement(null, item)).Text);
+        Assert.Null(((TextBox)column.CreateCellEditElement(null, item)).Text);
+    }
 }
