@@ -1,4 +1,4 @@
-// A plain stand-in for the Silverlight plug-in: the types the app's files use, and Start(), which does the plug-in's part of starting the app.
+// A plain stand-in for the Silverlight plug-in: the types the app's files use, Start(), which does the plug-in's part of starting the app, and Run(), which hands an error in the app's work to UnhandledException.
 using System;
 using System.Collections.Generic;
 using System.Windows.Threading;
@@ -63,8 +63,23 @@ namespace System.Windows
 
         public void Start()
         {
-            Startup?.Invoke(this, new StartupEventArgs());
-            RootVisual.OnLoaded();
+            Run(() => Startup?.Invoke(this, new StartupEventArgs()));
+            Run(() => RootVisual.OnLoaded());
+        }
+
+        public void Run(Action work)
+        {
+            try
+            {
+                work();
+            }
+            catch (Exception exception)
+            {
+                ApplicationUnhandledExceptionEventArgs e = new ApplicationUnhandledExceptionEventArgs { ExceptionObject = exception };
+                UnhandledException?.Invoke(this, e);
+                if (!e.Handled)
+                    throw;
+            }
         }
     }
 }
@@ -75,6 +90,7 @@ namespace System.Windows.Threading
     {
         public void BeginInvoke(Action action)
         {
+            action();
         }
     }
 }
@@ -113,6 +129,7 @@ namespace System.Windows.Browser
     {
         public void Eval(string code)
         {
+            Console.Error.WriteLine(code);
         }
     }
 }

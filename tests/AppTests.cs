@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Windows;
 using System.Windows.Controls;
 using CellBorderTest;
@@ -51,5 +53,21 @@ public class AppTests
         GridItem item = GridItem.GetItems()[0];
         Assert.Null(((TextBlock)column.CreateCellElement(null, item)).Text);
         Assert.Null(((TextBox)column.CreateCellEditElement(null, item)).Text);
+    }
+
+    [Fact]
+    public void AnUnhandledErrorReachesThePageAsAScriptError()
+    {
+        App app = new App();
+        RadGridView grid = StartGrid(app);
+        grid.ItemsSource = new[] { new object() };
+        StringWriter error = new StringWriter();
+        Console.SetError(error);
+
+        app.Run(() => grid.Rows());
+
+        string script = Assert.Single(error.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
+        Assert.StartsWith("throw new Error(\"Unhandled Error in Silverlight Application Unable to cast", script);
+        Assert.Contains("\\n", script);
     }
 }
