@@ -11,9 +11,9 @@ namespace CellBorderTest
     {
         public override Style SelectStyle(object item, DependencyObject container)
         {
-            var pr = (GridItem)item;
+            var gridItem = (GridItem)item;
 
-            if (pr.Index % 3 == 0)
+            if (gridItem.Index % 3 == 0)
             {
                 return LeagueStyle;
             }
