@@ -20,12 +20,10 @@ namespace CellBorderTest
             if (cell == null)
                 return base.CreateCellElement(cell, dataItem);
 
-            GridItem item = (GridItem)dataItem;
-
             return
                 new TextBlock
                 {
-                    Text = item.Columns[this.ColumnIndex]
+                    Text = ((GridItem)dataItem).Columns[this.ColumnIndex]
                 };
 
         }

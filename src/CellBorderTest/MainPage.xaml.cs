@@ -25,9 +25,7 @@ namespace CellBorderTest
                     CellStyleSelector = Resources["styleSelector"] as Telerik.Windows.Controls.StyleSelector
                 });
 
-            List<GridItem> items = GridItem.GetItems();
-
-            radGridView1.ItemsSource = items;
+            radGridView1.ItemsSource = GridItem.GetItems();
         }
     }
 }
